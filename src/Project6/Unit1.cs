@@ -362,6 +362,10 @@ namespace Unit1
                 {
                     this.shiftBox.Text = "9";
                 }
+                if (this.checkBox3.Checked && this.shiftBox.Text == "1")
+                {
+                    this.shiftBox.Text = "2";
+                }
                 PABCSystem.PABCSystem.AssignFile(s1, this.textBox1.Text);
                 PABCSystem.PABCSystem.AssignFile(s2, this.textBox2.Text);
                 PABCSystem.PABCSystem.Reset(s1);
@@ -372,10 +376,6 @@ namespace Unit1
                     b = Unit1_implementation______.code_simv(PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), b, this.simv.Text);
                     if (this.checkBox3.Checked)
                     {
-                        if (this.shiftBox.Text == "1")
-                        {
-                            this.shiftBox.Text = "2";
-                        }
                         int su;
                         su = PABCSystem.PABCSystem.Length(b);
                         for (int i = 1; i <= su; i += 1)
@@ -483,7 +483,6 @@ namespace Unit1
                     }
                     this.outputBox.Text = s4;
                 }
-                this.simv.Text = s5;
             }
         }
         
