@@ -351,7 +351,6 @@ namespace Unit1
             PABCSystem.PABCSystem.TextFileInit(ref s2);
             string s3 = "";
             string s4 = "";
-            string s5 = "";
             if (this.checkBox4.Checked)
             {
                 if (PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text) < 1)

@@ -16,12 +16,12 @@ namespace Project6.Tests
     void Code() { form.toolStripButton1.PerformClick(); }
     void Decode() { form.toolStripButton2.PerformClick(); }
 
-    /// <summary>Codes the upper box, checks the lower one when given, decodes it back into an emptied upper box.</summary>
-    string RoundTrip(string text, string coded = null)
+    /// <summary>Codes the upper box, checks the lower one, decodes it back into an emptied upper box.</summary>
+    string RoundTrip(string text, string coded)
     {
       form.inputBox.Text = text;
       Code();
-      if (coded != null) Assert.Equal(coded, form.outputBox.Text);
+      Assert.Equal(coded, form.outputBox.Text);
       form.inputBox.Text = "";
       Decode();
       return form.inputBox.Text;
@@ -87,10 +87,7 @@ namespace Project6.Tests
     {
       form.typecif.Checked = true;
       form.shiftBox.Text = "3";
-      form.inputBox.Text = "a";
-      Code();
-      Assert.Equal("86/88/70/86/86/70/85/88/70/", form.outputBox.Text);
-      Assert.Equal("a", RoundTrip("a"));
+      Assert.Equal("a", RoundTrip("a", "86/88/70/86/86/70/85/88/70/"));
     }
 
     [Fact]
