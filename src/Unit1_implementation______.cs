@@ -67,6 +67,7 @@ return Result;
 			 for (;;)
 			 {
 			 i+=1;
+			 if (i>65536) throw new System.FormatException("\""+str3+"\" is not a character code");
 			 if (str3==PABCSystem.PABCSystem.fp(i,""))
 			 {
 			  str2=str2+char.ToString(PABCSystem.PABCSystem.Chr((ushort)((i))));
@@ -121,6 +122,7 @@ return Result;
 			 for (;;)
 			 {
 			 i+=1;
+			 if (i>65536) throw new System.FormatException("\""+str3+"\" is not a character code");
 			 if (str3==PABCSystem.PABCSystem.fp(i,""))
 			 {
 			  str2=str2+char.ToString(PABCSystem.PABCSystem.Chr((ushort)((i))));
@@ -189,13 +191,14 @@ return Result;
 		PABCSystem.PABCSystem.Close(ff2);
 		return Result;
 }
-		public static string scdes(int a)
+		public static string scdes(long a)
 		{
 		string Result=String.Empty;
-		int i=0, j=0, b=0, sum=default(int);
+		int i=0, b=0, sum=default(int);
+		long j=0;
 		do
 		{
-			b=((a%(10)));
+			b=((int)(a%(10)));
 			j=((a/(10)));
 			sum=sum+b*step(i,2);
 			i=i+1; 
@@ -251,7 +254,7 @@ return Result;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
 		if (s2[i-1]=='/')
-		{ s1=s1+scdes(((int)PABCSystem.PABCSystem.StrToInt64(s)))+"/";
+		{ s1=s1+scdes(PABCSystem.PABCSystem.StrToInt64(s))+"/";
 		s="";
 		}
 		else s=s + s2[i-1];
@@ -286,7 +289,7 @@ return Result;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
 		if (s2[i-1].ToString()==j)
-		{ s1=s1+scdes(PABCSystem.PABCSystem.StrToInt(s))+j;
+		{ s1=s1+scdes(PABCSystem.PABCSystem.StrToInt64(s))+j;
 		s="";
 		}
 		else s=s + s2[i-1];

@@ -88,6 +88,7 @@ namespace Project6
             while (true)
             {
               charCode = charCode + 1;
+              if (charCode > 65536) throw new System.FormatException("\"" + number + "\" is not a character code");
               if (number == PABCSystem.PABCSystem.fp(charCode, ""))
               {
                 result = result + PABCSystem.PABCSystem.Chr(((System.UInt16)(charCode))).ToString();
@@ -150,6 +151,7 @@ namespace Project6
             while (true)
             {
               charCode = charCode + 1;
+              if (charCode > 65536) throw new System.FormatException("\"" + number + "\" is not a character code");
               if (number == PABCSystem.PABCSystem.fp(charCode, ""))
               {
                 result = result + PABCSystem.PABCSystem.Chr(((System.UInt16)(charCode))).ToString();
@@ -165,14 +167,14 @@ namespace Project6
       return result;
     }
     
-    public static System.String scdes(System.Int32 a)
+    public static System.String scdes(System.Int64 a)
     {
       System.Int32 position = 0;
       System.Int32 value = 0;
-      System.Int32 rest;
+      System.Int64 rest;
       do
       {
-        System.Int32 digit = a % 10;
+        System.Int32 digit = (System.Int32)(a % 10);
         rest = a / 10;
         value += digit * Project6.Program.Power(position, 2);
         position = position + 1;
@@ -236,7 +238,7 @@ namespace Project6
       {
         if (x[pos - 1] == '/')
         {
-          result = result + Project6.Program.scdes((System.Int32)PABCSystem.PABCSystem.StrToInt64(number)) + "/";
+          result = result + Project6.Program.scdes(PABCSystem.PABCSystem.StrToInt64(number)) + "/";
           number = "";
         }
         else
@@ -279,7 +281,7 @@ namespace Project6
       {
         if (System.Convert.ToString(x[pos - 1]) == j)
         {
-          result = result + Project6.Program.scdes(PABCSystem.PABCSystem.StrToInt(number)) + j;
+          result = result + Project6.Program.scdes(PABCSystem.PABCSystem.StrToInt64(number)) + j;
           number = "";
         }
         else

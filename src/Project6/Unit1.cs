@@ -377,9 +377,9 @@ namespace Unit1
                     {
                         int su;
                         su = PABCSystem.PABCSystem.Length(b);
-                        for (int i = 1; i <= su; i += 1)
+                        for (int i = su; i >= 1; i -= 1)
                         {
-                            if (PABCSystem.PABCSystem.Copy(b, i, 1) == "/")
+                            if (PABCSystem.PABCSystem.Copy(b, i, 1) == this.simv.Text)
                             {
                                 PABCSystem.PABCSystem.Delete(ref b, i, 1);
                             }
@@ -399,7 +399,7 @@ namespace Unit1
                 a = this.inputBox.Text;
                 if (this.checkBox3.Checked)
                 {
-                    if (this.shiftBox.Text == "1")
+                    if (PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text) < 2)
                     {
                         this.shiftBox.Text = "2";
                     }
@@ -465,7 +465,7 @@ namespace Unit1
                     this.outputBox.Text = Unit1_implementation______.zerkalo(this.outputBox.Text);
                     s3 = this.outputBox.Text;
                     PABCSystem.PABCSystem.Delete(ref s3, 1, 1);
-                    s3 += "/";
+                    s3 += this.simv.Text;
                     this.outputBox.Text = s3;
                 }
                 if (this.checkBox3.Checked)
@@ -473,9 +473,9 @@ namespace Unit1
                     s4 = this.outputBox.Text;
                     int s;
                     s = PABCSystem.PABCSystem.Length(this.outputBox.Text);
-                    for (int i = 1; i <= s; i += 1)
+                    for (int i = s; i >= 1; i -= 1)
                     {
-                        if (PABCSystem.PABCSystem.Copy(s4, i, 1) == "/")
+                        if (PABCSystem.PABCSystem.Copy(s4, i, 1) == this.simv.Text)
                         {
                             PABCSystem.PABCSystem.Delete(ref s4, i, 1);
                         }
@@ -552,7 +552,7 @@ namespace Unit1
                 a = this.outputBox.Text;
                 if (this.checkBox3.Checked)
                 {
-                    if (this.shiftBox.Text == "1")
+                    if (PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text) < 2)
                     {
                         this.shiftBox.Text = "2";
                     }
@@ -574,7 +574,7 @@ namespace Unit1
                     this.outputBox.Text = Unit1_implementation______.zerkalo(this.outputBox.Text);
                     b = this.outputBox.Text;
                     PABCSystem.PABCSystem.Delete(ref b, 1, 1);
-                    b += "/";
+                    b += this.simv.Text == "" ? "/" : this.simv.Text;
                     this.outputBox.Text = b;
                 }
                 if (this.simv.Text == "")

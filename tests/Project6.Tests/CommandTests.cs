@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -129,6 +130,34 @@ namespace Project6.Tests
       Run(dir, "-code_fast_allfile", "2", "in.txt", "coded.txt");
       Run(dir, "-decode_fast_allfile", "2", "coded.txt", "back.txt");
       Assert.Equal(text, Read("back.txt"));
+    }
+
+    /// <summary>Runs a decode that must fail with T within twenty seconds.</summary>
+    internal static void AssertFails<T>(Func<string> decode) where T : Exception
+    {
+      var task = Task.Run(decode);
+      Assert.True(((IAsyncResult)task).AsyncWaitHandle.WaitOne(20000), "decode hangs");
+      Assert.IsType<T>(task.Exception?.InnerException);
+    }
+
+    [Fact]
+    public void BrokenCodesFailInsteadOfHanging()
+    {
+      var run = Task.Run(() => Run(dir, "-decode_inf", "1", "104//", "out.txt"));
+      Assert.True(run.Wait(20000), "decode hangs");
+      Assert.Contains("System.FormatException", run.Result);
+      AssertFails<FormatException>(() => Program.decode_simv(1, "104#x#", "#"));
+      AssertFails<FormatException>(() => Unit1_implementation______.Unit1_implementation______.decode(1, "104/049/"));
+      AssertFails<FormatException>(() => Unit1_implementation______.Unit1_implementation______.decode_simv(1, "0#", "#"));
+    }
+
+    [Fact]
+    public void BinaryCodesAboveTenBitsDecode()
+    {
+      Assert.Equal("я", Program.scdecode(1, Program.sccode(1, "я")));
+      Assert.Equal("я", Program.scdecode_simv(1, Program.sccode_simv(1, "я", "#"), "#"));
+      Assert.Equal("я", Unit1_implementation______.Unit1_implementation______.scdecode(1,
+        Unit1_implementation______.Unit1_implementation______.sccode(1, "я")));
     }
 
     [Fact]

@@ -67,6 +67,12 @@ namespace Project6.Tests
       form.typesc.Checked = true;
       form.shiftBox.Text = "2";
       Assert.Equal("hi", RoundTrip("hi", "110001/110000/110100/101111/110001/110000/110101/101111/"));
+      form.simv.Text = "ж";
+      form.inputBox.Text = "hi";
+      Code();
+      form.inputBox.Text = "";
+      Decode();
+      Assert.Equal("hi", form.inputBox.Text);
     }
 
     [Fact]
@@ -119,6 +125,8 @@ namespace Project6.Tests
       form.checkBox1.Checked = false;
       form.checkBox2.Checked = true;
       Assert.Equal("hi", RoundTrip("hi", "501/401/"));
+      form.simv.Text = "#";
+      Assert.Equal("hi", RoundTrip("hi", "501#401#"));
     }
 
     [Fact]
@@ -128,6 +136,10 @@ namespace Project6.Tests
       Assert.Equal("hi", RoundTrip("hi", "4948524749485347"));
       Assert.Equal("2", form.shiftBox.Text);
       Assert.Equal("/", form.simv.Text);
+      form.simv.Text = "#";
+      form.shiftBox.Text = "0";
+      Assert.Equal("hi", RoundTrip("hi", "4948523549485335"));
+      Assert.Equal("2", form.shiftBox.Text);
     }
 
     [Fact]
@@ -169,6 +181,13 @@ namespace Project6.Tests
       form.checkBox3.Checked = true;
       UseFiles("in.txt", "coded.txt");
       Code();
+      UseFiles("coded.txt", "back.txt");
+      Decode();
+      Assert.Equal(text, File.ReadAllText(Path.Combine(dir, "back.txt")));
+      form.simv.Text = "#";
+      UseFiles("in.txt", "coded.txt");
+      Code();
+      Assert.Equal("575535", File.ReadAllLines(Path.Combine(dir, "coded.txt"))[0]);
       UseFiles("coded.txt", "back.txt");
       Decode();
       Assert.Equal(text, File.ReadAllText(Path.Combine(dir, "back.txt")));
