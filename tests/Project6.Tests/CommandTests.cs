@@ -135,9 +135,8 @@ namespace Project6.Tests
     /// <summary>Runs a decode that must fail with T within twenty seconds.</summary>
     internal static void AssertFails<T>(Func<string> decode) where T : Exception
     {
-      var task = Task.Run(decode);
-      Assert.True(((IAsyncResult)task).AsyncWaitHandle.WaitOne(20000), "decode hangs");
-      Assert.IsType<T>(task.Exception?.InnerException);
+      var failure = Assert.Throws<AggregateException>(() => Task.Run(decode).Wait(20000));
+      Assert.IsType<T>(failure.InnerException);
     }
 
     [Fact]
