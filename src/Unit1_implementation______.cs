@@ -11,7 +11,7 @@ namespace Unit1_implementation______
 	[CipherAttribute]
 	public class Unit1_implementation______
 	{
-		public static int step(int x,int j)
+		public static int Power(int x,int j)
 		{
 		int Result=default(int);
 			if (x==0)
@@ -191,7 +191,7 @@ return Result;
 		PABCSystem.PABCSystem.Close(ff2);
 		return Result;
 }
-		public static string scdes(long a)
+		public static string BinaryToDecimal(long a)
 		{
 		string Result=String.Empty;
 		int i=0, b=0, sum=default(int);
@@ -200,7 +200,7 @@ return Result;
 		{
 			b=((int)(a%(10)));
 			j=((a/(10)));
-			sum=sum+b*step(i,2);
+			sum=sum+b*Power(i,2);
 			i=i+1; 
 			a=j;
 		}
@@ -208,7 +208,7 @@ return Result;
 		Result=PABCSystem.PABCSystem.IntToStr(sum);
 		return Result;
 }
-		public static string scdv(int n)
+		public static string DecimalToBinary(int n)
 		{
 		string Result=String.Empty;
 		int i;
@@ -237,7 +237,7 @@ return Result;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
 		if (s2[i-1]=='/')
-		{ s1=s1+scdv(PABCSystem.PABCSystem.StrToInt(s))+"/";
+		{ s1=s1+DecimalToBinary(PABCSystem.PABCSystem.StrToInt(s))+"/";
 		s="";
 		}
 		else s=s + s2[i-1];
@@ -254,7 +254,7 @@ return Result;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
 		if (s2[i-1]=='/')
-		{ s1=s1+scdes(PABCSystem.PABCSystem.StrToInt64(s))+"/";
+		{ s1=s1+BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(s))+"/";
 		s="";
 		}
 		else s=s + s2[i-1];
@@ -272,7 +272,7 @@ return Result;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
 		if (s2[i-1].ToString()==j)
-		{ s1=s1+scdv(PABCSystem.PABCSystem.StrToInt(s))+j;
+		{ s1=s1+DecimalToBinary(PABCSystem.PABCSystem.StrToInt(s))+j;
 		s="";
 		}
 		else s=s + s2[i-1];
@@ -289,7 +289,7 @@ return Result;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
 		if (s2[i-1].ToString()==j)
-		{ s1=s1+scdes(PABCSystem.PABCSystem.StrToInt64(s))+j;
+		{ s1=s1+BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(s))+j;
 		s="";
 		}
 		else s=s + s2[i-1];
@@ -298,7 +298,7 @@ return Result;
 		Result=s1;
 		return Result;
 }
-		public static string izmcif(int j,string x)
+		public static string ShiftDigit(int j,string x)
 		{
 		string Result=String.Empty;
 		int c=PABCSystem.PABCSystem.StrToInt(x);
@@ -319,7 +319,7 @@ return Result;
 		Result=PABCSystem.PABCSystem.IntToStr(c);
 		return Result;
 }
-		public static string izmcifobr(int j,string x)
+		public static string ShiftDigitBack(int j,string x)
 		{
 		string Result=String.Empty;
 		int c=PABCSystem.PABCSystem.StrToInt(x);
@@ -340,7 +340,7 @@ return Result;
 		Result=PABCSystem.PABCSystem.IntToStr(c);
 		return Result;
 }
-		public static string izmbuk(string x)
+		public static string SwapLayoutChar(string x)
 		{
 		string Result=String.Empty;
 		if (x=="q") Result="й"; else
@@ -483,7 +483,7 @@ return Result;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(x);i++)
 		{
 		if (PABCSystem.PABCSystem.Copy(x,i,1)!=k)
-		str3=str3+izmcif(j,PABCSystem.PABCSystem.Copy(x,i,1));
+		str3=str3+ShiftDigit(j,PABCSystem.PABCSystem.Copy(x,i,1));
 		else
 		str3=str3+k; 
 		}
@@ -498,7 +498,7 @@ return Result;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(x);i++)
 		{
 		if (PABCSystem.PABCSystem.Copy(x,i,1)!=k)
-		str3=str3+izmcifobr(j,PABCSystem.PABCSystem.Copy(x,i,1));
+		str3=str3+ShiftDigitBack(j,PABCSystem.PABCSystem.Copy(x,i,1));
 		else
 		str3=str3+k; 
 		}
@@ -511,7 +511,7 @@ return Result;
 		int i;
 		string str3="";
 		for (i=1;i<=PABCSystem.PABCSystem.Length(x);i++)
-		str3=str3+(izmbuk(PABCSystem.PABCSystem.Copy(x,i,1))); 
+		str3=str3+(SwapLayoutChar(PABCSystem.PABCSystem.Copy(x,i,1))); 
 		Result=str3;
 		return Result;
 }

@@ -167,7 +167,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String scdes(System.Int64 a)
+    public static System.String BinaryToDecimal(System.Int64 a)
     {
       System.Int32 position = 0;
       System.Int32 value = 0;
@@ -238,7 +238,7 @@ namespace Project6
       {
         if (x[pos - 1] == '/')
         {
-          result = result + Project6.Program.scdes(PABCSystem.PABCSystem.StrToInt64(number)) + "/";
+          result = result + Project6.Program.BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(number)) + "/";
           number = "";
         }
         else
@@ -281,7 +281,7 @@ namespace Project6
       {
         if (System.Convert.ToString(x[pos - 1]) == j)
         {
-          result = result + Project6.Program.scdes(PABCSystem.PABCSystem.StrToInt64(number)) + j;
+          result = result + Project6.Program.BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(number)) + j;
           number = "";
         }
         else
