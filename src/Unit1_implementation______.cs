@@ -228,7 +228,7 @@ return Result;
 		Result=v;
 		return Result;
 }
-		public static string sccode(int kod,string x)
+		public static string code_binary(int kod,string x)
 		{
 		string Result=String.Empty;
 		int i;
@@ -245,7 +245,7 @@ return Result;
 		Result=s1;
 		return Result;
 }
-		public static string scdecode(int kod,string x)
+		public static string decode_binary(int kod,string x)
 		{
 		string Result=String.Empty;
 		int i;
@@ -263,7 +263,7 @@ return Result;
 		Result=s1;
 		return Result;
 }
-		public static string sccode_simv(int kod,string x,string j)
+		public static string code_binary_simv(int kod,string x,string j)
 		{
 		string Result=String.Empty;
 		int i;
@@ -280,7 +280,7 @@ return Result;
 		Result=s1;
 		return Result;
 }
-		public static string scdecode_simv(int kod,string x,string j)
+		public static string decode_binary_simv(int kod,string x,string j)
 		{
 		string Result=String.Empty;
 		int i;
@@ -475,7 +475,7 @@ return Result;
 		Result=x;
 		return Result;
 }
-		public static string code_izmcif(int j,string x,string k)
+		public static string ShiftDigits(int j,string x,string k)
 		{
 		string Result=String.Empty;
 		int i;
@@ -490,7 +490,7 @@ return Result;
 		Result=str3;
 		return Result;
 }
-		public static string code_izmcifobr(int j,string x,string k)
+		public static string ShiftDigitsBack(int j,string x,string k)
 		{
 		string Result=String.Empty;
 		int i;
@@ -505,7 +505,7 @@ return Result;
 		Result=str3;
 		return Result;
 }
-		public static string code_izmbuk(string x)
+		public static string SwapLayout(string x)
 		{
 		string Result=String.Empty;
 		int i;
@@ -515,7 +515,7 @@ return Result;
 		Result=str3;
 		return Result;
 }
-		public static string zerkalo(string x)
+		public static string Mirror(string x)
 		{
 		string Result=String.Empty;
 		string s="";

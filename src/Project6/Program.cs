@@ -43,7 +43,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String Encode(System.Int32 kod, System.String slovo)
+    public static System.String code(System.Int32 kod, System.String slovo)
     {
       System.String result = "";
       for (System.Int32 round = 1; round <= kod; round++)
@@ -208,11 +208,11 @@ namespace Project6
       return result;
     }
     
-    public static System.String sccode(System.Int32 kod, System.String x)
+    public static System.String code_binary(System.Int32 kod, System.String x)
     {
       System.String number = "";
       System.String result = "";
-      System.String encoded = Project6.Program.Encode(kod, x);
+      System.String encoded = Project6.Program.code(kod, x);
       System.Int32 length = PABCSystem.PABCSystem.Length(encoded);
       for (System.Int32 pos = 1; pos <= length; pos++)
       {
@@ -229,7 +229,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String scdecode(System.Int32 kod, System.String x)
+    public static System.String decode_binary(System.Int32 kod, System.String x)
     {
       System.String number = "";
       System.String result = "";
@@ -250,7 +250,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String sccode_simv(System.Int32 kod, System.String x, System.String j)
+    public static System.String code_binary_simv(System.Int32 kod, System.String x, System.String j)
     {
       System.String number = "";
       System.String result = "";
@@ -271,7 +271,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String scdecode_simv(System.Int32 kod, System.String x, System.String
+    public static System.String decode_binary_simv(System.Int32 kod, System.String x, System.String
     j)
     {
       System.String number = "";
@@ -467,7 +467,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String code_izmcif(System.Int32 j, System.String x, System.String k)
+    public static System.String ShiftDigits(System.Int32 j, System.String x, System.String k)
     {
       System.String result = "";
       System.Int32 length = PABCSystem.PABCSystem.Length(x);
@@ -485,7 +485,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String code_izmcifobr(System.Int32 j, System.String x, System.String
+    public static System.String ShiftDigitsBack(System.Int32 j, System.String x, System.String
     k)
     {
       System.String result = "";
@@ -504,7 +504,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String code_izmbuk(System.String x)
+    public static System.String SwapLayout(System.String x)
     {
       System.String result = "";
       System.Int32 length = PABCSystem.PABCSystem.Length(x);
@@ -515,7 +515,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String zerkalo(System.String x)
+    public static System.String Mirror(System.String x)
     {
       System.String result = "";
       for (System.Int32 pos = PABCSystem.PABCSystem.Length(x); pos >= 1; pos--)
@@ -543,7 +543,7 @@ namespace Project6
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
         PABCSystem.PABCSystem.Assign(Project6.Program.textt, PABCSystem.PABCSystem.ParamStr(4));
         PABCSystem.PABCSystem.Rewrite(Project6.Program.textt);
-        PABCSystem.PABCSystem.Writeln(Project6.Program.textt, Project6.Program.Encode(Project6.Program.Level, PABCSystem.PABCSystem.ParamStr(3)));
+        PABCSystem.PABCSystem.Writeln(Project6.Program.textt, Project6.Program.code(Project6.Program.Level, PABCSystem.PABCSystem.ParamStr(3)));
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         if (PABCSystem.PABCSystem.ParamCount() > 4) PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(5), "1");
       }
@@ -563,7 +563,7 @@ namespace Project6
         Project6.Program.Level = PABCSystem.PABCSystem.StrToInt(PABCSystem.PABCSystem.ParamStr(2));
         if (Project6.Program.Level > 9) Project6.Program.Level = 9;
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
-        PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.Encode(Project6.Program.Level, PABCSystem.PABCSystem.ParamStr(3)));
+        PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.code(Project6.Program.Level, PABCSystem.PABCSystem.ParamStr(3)));
       }
       else if (command == "-decode_pr")
       {
@@ -583,7 +583,7 @@ namespace Project6
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Assign(Project6.Program.textt, PABCSystem.PABCSystem.ParamStr(4));
         PABCSystem.PABCSystem.Rewrite(Project6.Program.textt);
-        PABCSystem.PABCSystem.Writeln(Project6.Program.textt, Project6.Program.Encode(Project6.Program.Level, Project6.Program.Text));
+        PABCSystem.PABCSystem.Writeln(Project6.Program.textt, Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         if (PABCSystem.PABCSystem.ParamCount() > 4) PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(5), "1");
       }
@@ -611,7 +611,7 @@ namespace Project6
         PABCSystem.PABCSystem.Reset(Project6.Program.textt);
         PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
-        PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.Encode(Project6.Program.Level, Project6.Program.Text));
+        PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
       }
       else if (command == "-decode_file_pr")
       {
@@ -643,7 +643,7 @@ namespace Project6
         while (!PABCSystem.PABCSystem.Eof(Project6.Program.textt))
         {
           PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
-          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.Encode(Project6.Program.Level, Project6.Program.Text));
+          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
         }
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Close(Project6.Program.textt2);
@@ -654,7 +654,7 @@ namespace Project6
         if (Project6.Program.Level > 9) Project6.Program.Level = 9;
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
         Project6.Program.Text = System.IO.File.ReadAllText(PABCSystem.PABCSystem.ParamStr(3));
-        System.IO.File.WriteAllText(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.Encode(Project6.Program.Level, Project6.Program.Text));
+        System.IO.File.WriteAllText(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
       }
       else if (command == "-decode_allfile")
       {
@@ -731,7 +731,7 @@ namespace Project6
         while (!PABCSystem.PABCSystem.Eof(Project6.Program.textt))
         {
           PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
-          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.Encode(Project6.Program.Level, Project6.Program.Text));
+          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
         }
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Close(Project6.Program.textt2);

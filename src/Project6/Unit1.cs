@@ -89,7 +89,7 @@ namespace Unit1
             ac = this.inputBox.Text;
             if (this.typenr.Checked)
             {
-                this.inputBox.Text = Unit1_implementation______.code_izmbuk(ac);
+                this.inputBox.Text = Unit1_implementation______.SwapLayout(ac);
             }
             if (this.simv.Text == "")
             {
@@ -119,7 +119,7 @@ namespace Unit1
             }
             if (this.typesc.Checked)
             {
-                this.outputBox.Text = Unit1_implementation______.sccode_simv(
+                this.outputBox.Text = Unit1_implementation______.code_binary_simv(
                             PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), 
                             this.inputBox.Text, 
                             this.simv.Text);
@@ -133,7 +133,7 @@ namespace Unit1
             }
             if (this.typecif.Checked)
             {
-                this.outputBox.Text = Unit1_implementation______.code_izmcif(
+                this.outputBox.Text = Unit1_implementation______.ShiftDigits(
                             PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), 
                             this.outputBox.Text, 
                             this.simv.Text);
@@ -202,14 +202,14 @@ namespace Unit1
             }
             if (this.typecif.Checked)
             {
-                this.outputBox.Text = Unit1_implementation______.code_izmcifobr(
+                this.outputBox.Text = Unit1_implementation______.ShiftDigitsBack(
                             PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), 
                             this.outputBox.Text, 
                             this.simv.Text);
             }
             if (this.typesc.Checked)
             {
-                this.inputBox.Text = Unit1_implementation______.scdecode_simv(
+                this.inputBox.Text = Unit1_implementation______.decode_binary_simv(
                             PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), 
                             this.outputBox.Text, 
                             this.simv.Text);
@@ -223,7 +223,7 @@ namespace Unit1
             }
             if (this.typenr.Checked)
             {
-                this.inputBox.Text = Unit1_implementation______.code_izmbuk(this.inputBox.Text);
+                this.inputBox.Text = Unit1_implementation______.SwapLayout(this.inputBox.Text);
             }
             this.outputBox.Text = ac;
         }
@@ -406,11 +406,11 @@ namespace Unit1
                 }
                 if (this.typenr.Checked)
                 {
-                    this.inputBox.Text = Unit1_implementation______.code_izmbuk(a);
+                    this.inputBox.Text = Unit1_implementation______.SwapLayout(a);
                 }
                 if (this.checkBox1.Checked)
                 {
-                    this.inputBox.Text = Unit1_implementation______.zerkalo(this.inputBox.Text);
+                    this.inputBox.Text = Unit1_implementation______.Mirror(this.inputBox.Text);
                 }
                 if (this.simv.Text == "")
                 {
@@ -440,7 +440,7 @@ namespace Unit1
                 }
                 if (this.typesc.Checked)
                 {
-                    this.outputBox.Text = Unit1_implementation______.sccode_simv(
+                    this.outputBox.Text = Unit1_implementation______.code_binary_simv(
                                 PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), 
                                 this.inputBox.Text, 
                                 this.simv.Text);
@@ -454,7 +454,7 @@ namespace Unit1
                 }
                 if (this.typecif.Checked)
                 {
-                    this.outputBox.Text = Unit1_implementation______.code_izmcif(
+                    this.outputBox.Text = Unit1_implementation______.ShiftDigits(
                                 PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), 
                                 this.outputBox.Text, 
                                 this.simv.Text);
@@ -462,7 +462,7 @@ namespace Unit1
                 this.inputBox.Text = a;
                 if (this.checkBox2.Checked)
                 {
-                    this.outputBox.Text = Unit1_implementation______.zerkalo(this.outputBox.Text);
+                    this.outputBox.Text = Unit1_implementation______.Mirror(this.outputBox.Text);
                     s3 = this.outputBox.Text;
                     PABCSystem.PABCSystem.Delete(ref s3, 1, 1);
                     s3 += this.simv.Text;
@@ -571,7 +571,7 @@ namespace Unit1
                 }
                 if (this.checkBox2.Checked)
                 {
-                    this.outputBox.Text = Unit1_implementation______.zerkalo(this.outputBox.Text);
+                    this.outputBox.Text = Unit1_implementation______.Mirror(this.outputBox.Text);
                     b = this.outputBox.Text;
                     PABCSystem.PABCSystem.Delete(ref b, 1, 1);
                     b += this.simv.Text == "" ? "/" : this.simv.Text;
@@ -605,14 +605,14 @@ namespace Unit1
                 }
                 if (this.typecif.Checked)
                 {
-                    this.outputBox.Text = Unit1_implementation______.code_izmcifobr(
+                    this.outputBox.Text = Unit1_implementation______.ShiftDigitsBack(
                                 PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), 
                                 this.outputBox.Text, 
                                 this.simv.Text);
                 }
                 if (this.typesc.Checked)
                 {
-                    this.inputBox.Text = Unit1_implementation______.scdecode_simv(
+                    this.inputBox.Text = Unit1_implementation______.decode_binary_simv(
                                 PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), 
                                 this.outputBox.Text, 
                                 this.simv.Text);
@@ -626,11 +626,11 @@ namespace Unit1
                 }
                 if (this.typenr.Checked)
                 {
-                    this.inputBox.Text = Unit1_implementation______.code_izmbuk(this.inputBox.Text);
+                    this.inputBox.Text = Unit1_implementation______.SwapLayout(this.inputBox.Text);
                 }
                 if (this.checkBox1.Checked)
                 {
-                    this.inputBox.Text = Unit1_implementation______.zerkalo(this.inputBox.Text);
+                    this.inputBox.Text = Unit1_implementation______.Mirror(this.inputBox.Text);
                 }
                 this.outputBox.Text = a;
             }

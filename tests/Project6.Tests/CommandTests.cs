@@ -153,10 +153,10 @@ namespace Project6.Tests
     [Fact]
     public void BinaryCodesAboveTenBitsDecode()
     {
-      Assert.Equal("я", Program.scdecode(1, Program.sccode(1, "я")));
-      Assert.Equal("я", Program.scdecode_simv(1, Program.sccode_simv(1, "я", "#"), "#"));
-      Assert.Equal("я", Unit1_implementation______.Unit1_implementation______.scdecode(1,
-        Unit1_implementation______.Unit1_implementation______.sccode(1, "я")));
+      Assert.Equal("я", Program.decode_binary(1, Program.code_binary(1, "я")));
+      Assert.Equal("я", Program.decode_binary_simv(1, Program.code_binary_simv(1, "я", "#"), "#"));
+      Assert.Equal("я", Unit1_implementation______.Unit1_implementation______.decode_binary(1,
+        Unit1_implementation______.Unit1_implementation______.code_binary(1, "я")));
     }
 
     [Fact]
