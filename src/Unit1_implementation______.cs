@@ -11,28 +11,28 @@ namespace Unit1_implementation______
 	[CipherAttribute]
 	public class Unit1_implementation______
 	{
-		public static int Power(int x,int j)
+		public static int Power(int exponent,int radix)
 		{
 		int Result=default(int);
-			if (x==0)
+			if (exponent==0)
 Result=1;
 else
 			{
 			int p=1;
-			for (int i=1;i<=x;i++)
+			for (int i=1;i<=exponent;i++)
 			{
-			p=p*j;
+			p=p*radix;
 			Result=p; 
 			}
 			}
 return Result;
 }
-		public static string code(int kod,string slovo)
+		public static string code(int level,string slovo)
 		{
 		string Result=String.Empty;
 		int j,i;
 		string str2=String.Empty;
-		for (int q=1;q<=kod;q++)
+		for (int q=1;q<=level;q++)
 		{
 		str2="";
 		for (j=1;j<=PABCSystem.PABCSystem.Length(slovo);j+=1)
@@ -51,12 +51,12 @@ return Result;
 		Result=str2;
 		return Result;
 }
-		public static string decode(int kod,string slovo)
+		public static string decode(int level,string slovo)
 		{
 		string Result=String.Empty;
 		int j,i=default(int);
 		string str2=String.Empty, str3=String.Empty;
-		for (int q=1;q<=kod;q+=1)
+		for (int q=1;q<=level;q+=1)
 		{
 		str2="";
 		for (j=1;j<=PABCSystem.PABCSystem.Length(slovo);j+=1)
@@ -82,12 +82,12 @@ return Result;
 		}
 		return Result;
 }
-		public static string code_simv(int kod,string slovo,string simv)
+		public static string code_simv(int level,string slovo,string simv)
 		{
 		string Result=String.Empty;
 		int j,i;
 		string str2=String.Empty;
-		for (int q=1;q<=kod;q+=1)
+		for (int q=1;q<=level;q+=1)
 		{
 		str2="";
 		for (j=1;j<=PABCSystem.PABCSystem.Length(slovo);j+=1)
@@ -106,12 +106,12 @@ return Result;
 		Result=str2;
 		return Result;
 }
-		public static string decode_simv(int kod,string slovo,string simv)
+		public static string decode_simv(int level,string slovo,string simv)
 		{
 		string Result=String.Empty;
 		int j,i=default(int);
 		string str2=String.Empty, str3=String.Empty;
-		for (int q=1;q<=kod;q+=1)
+		for (int q=1;q<=level;q+=1)
 		{
 		str2="";
 		for (j=1;j<=PABCSystem.PABCSystem.Length(slovo);j+=1)
@@ -137,7 +137,7 @@ return Result;
 		}
 		return Result;
 }
-		public static string codefileL(int i,string filename,string filename2)
+		public static string codefileL(int level,string filename,string filename2)
 		{
 		string Result=String.Empty;
 		PABCSystem.Text ff=default(PABCSystem.Text);
@@ -157,14 +157,14 @@ return Result;
 			  PABCSystem.PABCSystem.Writeln(ff2,(object)"end()");
 			  break;
 			}
-			str2=code(i,str2);
+			str2=code(level,str2);
 			PABCSystem.PABCSystem.Writeln(ff2,(object)str2);
 		}
 		PABCSystem.PABCSystem.Close(ff);
 		PABCSystem.PABCSystem.Close(ff2);
 		return Result;
 }
-		public static string decodefileL(int i,string filename,string filename2)
+		public static string decodefileL(int level,string filename,string filename2)
 		{
 		string Result=String.Empty;
 		PABCSystem.Text ff=default(PABCSystem.Text);
@@ -184,7 +184,7 @@ return Result;
 			  PABCSystem.PABCSystem.Writeln(ff2,(object)"end()");
 			  break;
 			}
-			str2=decode(i,str2);
+			str2=decode(level,str2);
 			PABCSystem.PABCSystem.Writeln(ff2,(object)str2);
 		}
 		PABCSystem.PABCSystem.Close(ff);
@@ -228,12 +228,12 @@ return Result;
 		Result=v;
 		return Result;
 }
-		public static string code_binary(int kod,string x)
+		public static string code_binary(int level,string x)
 		{
 		string Result=String.Empty;
 		int i;
 		string s="",s2="",s1="";
-		s2=code(kod,x);
+		s2=code(level,x);
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
 		if (s2[i-1]=='/')
@@ -245,7 +245,7 @@ return Result;
 		Result=s1;
 		return Result;
 }
-		public static string decode_binary(int kod,string x)
+		public static string decode_binary(int level,string x)
 		{
 		string Result=String.Empty;
 		int i;
@@ -259,20 +259,20 @@ return Result;
 		}
 		else s=s + s2[i-1];
 		}
-		s1=decode(kod,s1);
+		s1=decode(level,s1);
 		Result=s1;
 		return Result;
 }
-		public static string code_binary_simv(int kod,string x,string j)
+		public static string code_binary_simv(int level,string x,string simv)
 		{
 		string Result=String.Empty;
 		int i;
 		string s="",s2="",s1="";
-		s2=code_simv(kod,x,j);
+		s2=code_simv(level,x,simv);
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
-		if (s2[i-1].ToString()==j)
-		{ s1=s1+DecimalToBinary(PABCSystem.PABCSystem.StrToInt(s))+j;
+		if (s2[i-1].ToString()==simv)
+		{ s1=s1+DecimalToBinary(PABCSystem.PABCSystem.StrToInt(s))+simv;
 		s="";
 		}
 		else s=s + s2[i-1];
@@ -280,7 +280,7 @@ return Result;
 		Result=s1;
 		return Result;
 }
-		public static string decode_binary_simv(int kod,string x,string j)
+		public static string decode_binary_simv(int level,string x,string simv)
 		{
 		string Result=String.Empty;
 		int i;
@@ -288,22 +288,22 @@ return Result;
 		s2=x;
 		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
 		{
-		if (s2[i-1].ToString()==j)
-		{ s1=s1+BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(s))+j;
+		if (s2[i-1].ToString()==simv)
+		{ s1=s1+BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(s))+simv;
 		s="";
 		}
 		else s=s + s2[i-1];
 		}
-		s1=decode_simv(kod,s1,j);
+		s1=decode_simv(level,s1,simv);
 		Result=s1;
 		return Result;
 }
-		public static string ShiftDigit(int j,string x)
+		public static string ShiftDigit(int level,string x)
 		{
 		string Result=String.Empty;
 		int c=PABCSystem.PABCSystem.StrToInt(x);
 		int i;
-		for (i=1;i<=j;i++)
+		for (i=1;i<=level;i++)
 		{
 		if (c==1) c=2; else
 		if (c==2) c=3; else
@@ -319,12 +319,12 @@ return Result;
 		Result=PABCSystem.PABCSystem.IntToStr(c);
 		return Result;
 }
-		public static string ShiftDigitBack(int j,string x)
+		public static string ShiftDigitBack(int level,string x)
 		{
 		string Result=String.Empty;
 		int c=PABCSystem.PABCSystem.StrToInt(x);
 		int i;
-		for (i=1;i<=j;i++)
+		for (i=1;i<=level;i++)
 		{
 		if (c==1) c=0; else
 		if (c==2) c=1; else
@@ -475,32 +475,32 @@ return Result;
 		Result=x;
 		return Result;
 }
-		public static string ShiftDigits(int j,string x,string k)
+		public static string ShiftDigits(int level,string x,string simv)
 		{
 		string Result=String.Empty;
 		int i;
 		string str3="";
 		for (i=1;i<=PABCSystem.PABCSystem.Length(x);i++)
 		{
-		if (PABCSystem.PABCSystem.Copy(x,i,1)!=k)
-		str3=str3+ShiftDigit(j,PABCSystem.PABCSystem.Copy(x,i,1));
+		if (PABCSystem.PABCSystem.Copy(x,i,1)!=simv)
+		str3=str3+ShiftDigit(level,PABCSystem.PABCSystem.Copy(x,i,1));
 		else
-		str3=str3+k; 
+		str3=str3+simv; 
 		}
 		Result=str3;
 		return Result;
 }
-		public static string ShiftDigitsBack(int j,string x,string k)
+		public static string ShiftDigitsBack(int level,string x,string simv)
 		{
 		string Result=String.Empty;
 		int i;
 		string str3="";
 		for (i=1;i<=PABCSystem.PABCSystem.Length(x);i++)
 		{
-		if (PABCSystem.PABCSystem.Copy(x,i,1)!=k)
-		str3=str3+ShiftDigitBack(j,PABCSystem.PABCSystem.Copy(x,i,1));
+		if (PABCSystem.PABCSystem.Copy(x,i,1)!=simv)
+		str3=str3+ShiftDigitBack(level,PABCSystem.PABCSystem.Copy(x,i,1));
 		else
-		str3=str3+k; 
+		str3=str3+simv; 
 		}
 		Result=str3;
 		return Result;
@@ -524,16 +524,16 @@ return Result;
 		Result=s;
 		return Result;
 }
-		public static string savefile(string name,string s,string j,string g)
+		public static string savefile(string name,string s,string level,string simv)
 		{
 		string Result=String.Empty;
 		PABCSystem.Text fff=default(PABCSystem.Text);
 		PABCSystem.PABCSystem.TextFileInit(ref fff);
 		PABCSystem.PABCSystem.Assign(fff,name);
 		PABCSystem.PABCSystem.Rewrite(fff);
-		PABCSystem.PABCSystem.Writeln(fff,(object)j);
+		PABCSystem.PABCSystem.Writeln(fff,(object)level);
 		PABCSystem.PABCSystem.Writeln(fff,(object)s);
-		PABCSystem.PABCSystem.Writeln(fff,(object)g);
+		PABCSystem.PABCSystem.Writeln(fff,(object)simv);
 		PABCSystem.PABCSystem.Close(fff);
 		return Result;
 }

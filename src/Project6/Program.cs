@@ -23,19 +23,19 @@ namespace Project6
       PABCSystem_implementation______.PABCSystem_implementation______.ft();
     }
     
-    public static System.Int32 Power(System.Int32 x, System.Int32 j)
+    public static System.Int32 Power(System.Int32 exponent, System.Int32 radix)
     {
       System.Int32 result = default(System.Int32);
-      if (x == 0) 
+      if (exponent == 0) 
       {
         result = 1;
       }
       else 
       {
         System.Int32 product = 1;
-        for (System.Int32 count = 1; count <= x; count++)
+        for (System.Int32 count = 1; count <= exponent; count++)
         {
-          product *= j;
+          product *= radix;
           result = product;
         }
       }
@@ -43,10 +43,10 @@ namespace Project6
       return result;
     }
     
-    public static System.String code(System.Int32 kod, System.String slovo)
+    public static System.String code(System.Int32 level, System.String slovo)
     {
       System.String result = "";
-      for (System.Int32 round = 1; round <= kod; round++)
+      for (System.Int32 round = 1; round <= level; round++)
       {
         result = "";
         System.Int32 length = PABCSystem.PABCSystem.Length(slovo);
@@ -68,12 +68,12 @@ namespace Project6
       return result;
     }
     
-    public static System.String decode(System.Int32 kod, System.String slovo)
+    public static System.String decode(System.Int32 level, System.String slovo)
     {
       System.String result = "";
       System.String number = "";
       System.Int32 charCode = 0;
-      for (System.Int32 round = 1; round <= kod; round++)
+      for (System.Int32 round = 1; round <= level; round++)
       {
         result = "";
         System.Int32 length = PABCSystem.PABCSystem.Length(slovo);
@@ -104,11 +104,11 @@ namespace Project6
       return result;
     }
     
-    public static System.String code_simv(System.Int32 kod, System.String slovo, System.String
+    public static System.String code_simv(System.Int32 level, System.String slovo, System.String
     simv)
     {
       System.String result = "";
-      for (System.Int32 round = 1; round <= kod; round++)
+      for (System.Int32 round = 1; round <= level; round++)
       {
         result = "";
         System.Int32 length = PABCSystem.PABCSystem.Length(slovo);
@@ -130,13 +130,13 @@ namespace Project6
       return result;
     }
     
-    public static System.String decode_simv(System.Int32 kod, System.String slovo, System.String
+    public static System.String decode_simv(System.Int32 level, System.String slovo, System.String
     simv)
     {
       System.String result = "";
       System.String number = "";
       System.Int32 charCode = 0;
-      for (System.Int32 round = 1; round <= kod; round++)
+      for (System.Int32 round = 1; round <= level; round++)
       {
         result = "";
         System.Int32 length = PABCSystem.PABCSystem.Length(slovo);
@@ -208,11 +208,11 @@ namespace Project6
       return result;
     }
     
-    public static System.String code_binary(System.Int32 kod, System.String x)
+    public static System.String code_binary(System.Int32 level, System.String x)
     {
       System.String number = "";
       System.String result = "";
-      System.String encoded = Project6.Program.code(kod, x);
+      System.String encoded = Project6.Program.code(level, x);
       System.Int32 length = PABCSystem.PABCSystem.Length(encoded);
       for (System.Int32 pos = 1; pos <= length; pos++)
       {
@@ -229,7 +229,7 @@ namespace Project6
       return result;
     }
     
-    public static System.String decode_binary(System.Int32 kod, System.String x)
+    public static System.String decode_binary(System.Int32 level, System.String x)
     {
       System.String number = "";
       System.String result = "";
@@ -246,21 +246,21 @@ namespace Project6
           number = number + x[pos - 1];
         }
       }
-      result = decode(kod, result);
+      result = decode(level, result);
       return result;
     }
     
-    public static System.String code_binary_simv(System.Int32 kod, System.String x, System.String j)
+    public static System.String code_binary_simv(System.Int32 level, System.String x, System.String simv)
     {
       System.String number = "";
       System.String result = "";
-      System.String encoded = Project6.Program.code_simv(kod, x, j);
+      System.String encoded = Project6.Program.code_simv(level, x, simv);
       System.Int32 length = PABCSystem.PABCSystem.Length(encoded);
       for (System.Int32 pos = 1; pos <= length; pos++)
       {
-        if (System.Convert.ToString(encoded[pos - 1]) == j)
+        if (System.Convert.ToString(encoded[pos - 1]) == simv)
         {
-          result = result + Project6.Program.DecimalToBinary(PABCSystem.PABCSystem.StrToInt(number)) + j;
+          result = result + Project6.Program.DecimalToBinary(PABCSystem.PABCSystem.StrToInt(number)) + simv;
           number = "";
         }
         else
@@ -271,17 +271,17 @@ namespace Project6
       return result;
     }
     
-    public static System.String decode_binary_simv(System.Int32 kod, System.String x, System.String
-    j)
+    public static System.String decode_binary_simv(System.Int32 level, System.String x, System.String
+    simv)
     {
       System.String number = "";
       System.String result = "";
       System.Int32 length = PABCSystem.PABCSystem.Length(x);
       for (System.Int32 pos = 1; pos <= length; pos++)
       {
-        if (System.Convert.ToString(x[pos - 1]) == j)
+        if (System.Convert.ToString(x[pos - 1]) == simv)
         {
-          result = result + Project6.Program.BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(number)) + j;
+          result = result + Project6.Program.BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(number)) + simv;
           number = "";
         }
         else
@@ -289,14 +289,14 @@ namespace Project6
           number = number + System.Convert.ToString(x[pos - 1]);
         }
       }
-      result = decode_simv(kod, result, j);
+      result = decode_simv(level, result, simv);
       return result;
     }
     
-    public static System.String ShiftDigit(System.Int32 j, System.String x)
+    public static System.String ShiftDigit(System.Int32 level, System.String x)
     {
       System.Int32 digit = PABCSystem.PABCSystem.StrToInt(x);
-      for (System.Int32 count = 1; count <= j; count++)
+      for (System.Int32 count = 1; count <= level; count++)
       {
         if (digit == 1) digit = 2;
         else if (digit == 2) digit = 3;
@@ -312,10 +312,10 @@ namespace Project6
       return PABCSystem.PABCSystem.IntToStr(digit);
     }
     
-    public static System.String ShiftDigitBack(System.Int32 j, System.String x)
+    public static System.String ShiftDigitBack(System.Int32 level, System.String x)
     {
       System.Int32 digit = PABCSystem.PABCSystem.StrToInt(x);
-      for (System.Int32 count = 1; count <= j; count++)
+      for (System.Int32 count = 1; count <= level; count++)
       {
         if (digit == 1) digit = 0;
         else if (digit == 2) digit = 1;
@@ -467,38 +467,38 @@ namespace Project6
       return result;
     }
     
-    public static System.String ShiftDigits(System.Int32 j, System.String x, System.String k)
+    public static System.String ShiftDigits(System.Int32 level, System.String x, System.String simv)
     {
       System.String result = "";
       System.Int32 length = PABCSystem.PABCSystem.Length(x);
       for (System.Int32 pos = 1; pos <= length; pos++)
       {
-        if (PABCSystem.PABCSystem.Copy(x, pos, 1) != k)
+        if (PABCSystem.PABCSystem.Copy(x, pos, 1) != simv)
         {
-          result = result + Project6.Program.ShiftDigit(j, PABCSystem.PABCSystem.Copy(x, pos, 1));
+          result = result + Project6.Program.ShiftDigit(level, PABCSystem.PABCSystem.Copy(x, pos, 1));
         }
         else
         {
-          result = result + k;
+          result = result + simv;
         }
       }
       return result;
     }
     
-    public static System.String ShiftDigitsBack(System.Int32 j, System.String x, System.String
-    k)
+    public static System.String ShiftDigitsBack(System.Int32 level, System.String x, System.String
+    simv)
     {
       System.String result = "";
       System.Int32 length = PABCSystem.PABCSystem.Length(x);
       for (System.Int32 pos = 1; pos <= length; pos++)
       {
-        if (PABCSystem.PABCSystem.Copy(x, pos, 1) != k)
+        if (PABCSystem.PABCSystem.Copy(x, pos, 1) != simv)
         {
-          result = result + Project6.Program.ShiftDigitBack(j, PABCSystem.PABCSystem.Copy(x, pos, 1));
+          result = result + Project6.Program.ShiftDigitBack(level, PABCSystem.PABCSystem.Copy(x, pos, 1));
         }
         else
         {
-          result = result + k;
+          result = result + simv;
         }
       }
       return result;
