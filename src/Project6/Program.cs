@@ -10,7 +10,7 @@ namespace Project6
     
     public static PABCSystem.Text textt2;
     
-    public static System.String Text;
+    public static System.String Input;
     
     public static System.Boolean IsInitialized;
     
@@ -579,11 +579,11 @@ namespace Project6
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
         PABCSystem.PABCSystem.Assign(Project6.Program.textt, PABCSystem.PABCSystem.ParamStr(3));
         PABCSystem.PABCSystem.Reset(Project6.Program.textt);
-        PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
+        PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Input);
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Assign(Project6.Program.textt, PABCSystem.PABCSystem.ParamStr(4));
         PABCSystem.PABCSystem.Rewrite(Project6.Program.textt);
-        PABCSystem.PABCSystem.Writeln(Project6.Program.textt, Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
+        PABCSystem.PABCSystem.Writeln(Project6.Program.textt, Project6.Program.code(Project6.Program.Level, Project6.Program.Input));
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         if (PABCSystem.PABCSystem.ParamCount() > 4) PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(5), "1");
       }
@@ -594,11 +594,11 @@ namespace Project6
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
         PABCSystem.PABCSystem.Assign(Project6.Program.textt, PABCSystem.PABCSystem.ParamStr(3));
         PABCSystem.PABCSystem.Reset(Project6.Program.textt);
-        PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
+        PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Input);
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Assign(Project6.Program.textt, PABCSystem.PABCSystem.ParamStr(4));
         PABCSystem.PABCSystem.Rewrite(Project6.Program.textt);
-        PABCSystem.PABCSystem.Writeln(Project6.Program.textt, Project6.Program.decode(Project6.Program.Level, Project6.Program.Text));
+        PABCSystem.PABCSystem.Writeln(Project6.Program.textt, Project6.Program.decode(Project6.Program.Level, Project6.Program.Input));
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         if (PABCSystem.PABCSystem.ParamCount() > 4) PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(5), "1");
       }
@@ -609,9 +609,9 @@ namespace Project6
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
         PABCSystem.PABCSystem.Assign(Project6.Program.textt, PABCSystem.PABCSystem.ParamStr(3));
         PABCSystem.PABCSystem.Reset(Project6.Program.textt);
-        PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
+        PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Input);
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
-        PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
+        PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.code(Project6.Program.Level, Project6.Program.Input));
       }
       else if (command == "-decode_file_pr")
       {
@@ -620,9 +620,9 @@ namespace Project6
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
         PABCSystem.PABCSystem.Assign(Project6.Program.textt, PABCSystem.PABCSystem.ParamStr(3));
         PABCSystem.PABCSystem.Reset(Project6.Program.textt);
-        PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
+        PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Input);
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
-        PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.decode(Project6.Program.Level, Project6.Program.Text));
+        PABCSystem.PABCSystem.Execute(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.decode(Project6.Program.Level, Project6.Program.Input));
       }
       else if (command == "100LAR")
       {
@@ -642,8 +642,8 @@ namespace Project6
         PABCSystem.PABCSystem.Rewrite(Project6.Program.textt2);
         while (!PABCSystem.PABCSystem.Eof(Project6.Program.textt))
         {
-          PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
-          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
+          PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Input);
+          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.code(Project6.Program.Level, Project6.Program.Input));
         }
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Close(Project6.Program.textt2);
@@ -653,8 +653,8 @@ namespace Project6
         Project6.Program.Level = PABCSystem.PABCSystem.StrToInt(PABCSystem.PABCSystem.ParamStr(2));
         if (Project6.Program.Level > 9) Project6.Program.Level = 9;
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
-        Project6.Program.Text = System.IO.File.ReadAllText(PABCSystem.PABCSystem.ParamStr(3));
-        System.IO.File.WriteAllText(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
+        Project6.Program.Input = System.IO.File.ReadAllText(PABCSystem.PABCSystem.ParamStr(3));
+        System.IO.File.WriteAllText(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.code(Project6.Program.Level, Project6.Program.Input));
       }
       else if (command == "-decode_allfile")
       {
@@ -667,8 +667,8 @@ namespace Project6
         PABCSystem.PABCSystem.Rewrite(Project6.Program.textt2);
         while (!PABCSystem.PABCSystem.Eof(Project6.Program.textt))
         {
-          PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
-          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.decode(Project6.Program.Level, Project6.Program.Text));
+          PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Input);
+          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.decode(Project6.Program.Level, Project6.Program.Input));
         }
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Close(Project6.Program.textt2);
@@ -678,8 +678,8 @@ namespace Project6
         Project6.Program.Level = PABCSystem.PABCSystem.StrToInt(PABCSystem.PABCSystem.ParamStr(2));
         if (Project6.Program.Level > 9) Project6.Program.Level = 9;
         else if (Project6.Program.Level < 1) Project6.Program.Level = 1;
-        Project6.Program.Text = System.IO.File.ReadAllText(PABCSystem.PABCSystem.ParamStr(3));
-        System.IO.File.WriteAllText(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.decode(Project6.Program.Level, Project6.Program.Text));
+        Project6.Program.Input = System.IO.File.ReadAllText(PABCSystem.PABCSystem.ParamStr(3));
+        System.IO.File.WriteAllText(PABCSystem.PABCSystem.ParamStr(4), Project6.Program.decode(Project6.Program.Level, Project6.Program.Input));
       }
       else if (command == "help")
       {
@@ -730,8 +730,8 @@ namespace Project6
         PABCSystem.PABCSystem.Rewrite(Project6.Program.textt2);
         while (!PABCSystem.PABCSystem.Eof(Project6.Program.textt))
         {
-          PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
-          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.code(Project6.Program.Level, Project6.Program.Text));
+          PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Input);
+          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.code(Project6.Program.Level, Project6.Program.Input));
         }
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Close(Project6.Program.textt2);
@@ -748,8 +748,8 @@ namespace Project6
         PABCSystem.PABCSystem.Rewrite(Project6.Program.textt2);
         while (!PABCSystem.PABCSystem.Eof(Project6.Program.textt))
         {
-          PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Text);
-          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.decode(Project6.Program.Level, Project6.Program.Text));
+          PABCSystem.PABCSystem.Readln(Project6.Program.textt, ref Project6.Program.Input);
+          PABCSystem.PABCSystem.Writeln(Project6.Program.textt2, Project6.Program.decode(Project6.Program.Level, Project6.Program.Input));
         }
         PABCSystem.PABCSystem.Close(Project6.Program.textt);
         PABCSystem.PABCSystem.Close(Project6.Program.textt2);
@@ -775,7 +775,7 @@ namespace Project6
     {
       PABCSystem.PABCSystem.TextFileInit(ref Project6.Program.textt);
       PABCSystem.PABCSystem.TextFileInit(ref Project6.Program.textt2);
-      Project6.Program.Text = "";
+      Project6.Program.Input = "";
     }
   }
 }
