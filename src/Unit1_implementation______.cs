@@ -154,11 +154,11 @@ return Result;
 			PABCSystem.PABCSystem.Readln(ff,ref str2);
 			if (str2=="end()")
 			{
-			  PABCSystem.PABCSystem.Writeln(ff2,(object)"end()");
+			  PABCSystem.PABCSystem.Writeln(ff2,"end()");
 			  break;
 			}
 			str2=code(level,str2);
-			PABCSystem.PABCSystem.Writeln(ff2,(object)str2);
+			PABCSystem.PABCSystem.Writeln(ff2,str2);
 		}
 		PABCSystem.PABCSystem.Close(ff);
 		PABCSystem.PABCSystem.Close(ff2);
@@ -181,11 +181,11 @@ return Result;
 			PABCSystem.PABCSystem.Readln(ff,ref str2);
 			if (str2=="end()")
 			{
-			  PABCSystem.PABCSystem.Writeln(ff2,(object)"end()");
+			  PABCSystem.PABCSystem.Writeln(ff2,"end()");
 			  break;
 			}
 			str2=decode(level,str2);
-			PABCSystem.PABCSystem.Writeln(ff2,(object)str2);
+			PABCSystem.PABCSystem.Writeln(ff2,str2);
 		}
 		PABCSystem.PABCSystem.Close(ff);
 		PABCSystem.PABCSystem.Close(ff2);
@@ -531,9 +531,9 @@ return Result;
 		PABCSystem.PABCSystem.TextFileInit(ref fff);
 		PABCSystem.PABCSystem.Assign(fff,name);
 		PABCSystem.PABCSystem.Rewrite(fff);
-		PABCSystem.PABCSystem.Writeln(fff,(object)level);
-		PABCSystem.PABCSystem.Writeln(fff,(object)s);
-		PABCSystem.PABCSystem.Writeln(fff,(object)simv);
+		PABCSystem.PABCSystem.Writeln(fff,level);
+		PABCSystem.PABCSystem.Writeln(fff,s);
+		PABCSystem.PABCSystem.Writeln(fff,simv);
 		PABCSystem.PABCSystem.Close(fff);
 		return Result;
 }
