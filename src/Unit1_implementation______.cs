@@ -249,15 +249,14 @@ return Result;
 		{
 		string Result=String.Empty;
 		int i;
-		string s="",s2="",s1="";
-		s2=x;
-		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
+		string s="",s1="";
+		for (i=1;i<=PABCSystem.PABCSystem.Length(x);i++)
 		{
-		if (s2[i-1]=='/')
+		if (x[i-1]=='/')
 		{ s1=s1+BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(s))+"/";
 		s="";
 		}
-		else s=s + s2[i-1];
+		else s=s + x[i-1];
 		}
 		s1=decode(level,s1);
 		Result=s1;
@@ -284,15 +283,14 @@ return Result;
 		{
 		string Result=String.Empty;
 		int i;
-		string s="",s2="",s1="";
-		s2=x;
-		for (i=1;i<=PABCSystem.PABCSystem.Length(s2);i++)
+		string s="",s1="";
+		for (i=1;i<=PABCSystem.PABCSystem.Length(x);i++)
 		{
-		if (s2[i-1].ToString()==simv)
+		if (x[i-1].ToString()==simv)
 		{ s1=s1+BinaryToDecimal(PABCSystem.PABCSystem.StrToInt64(s))+simv;
 		s="";
 		}
-		else s=s + s2[i-1];
+		else s=s + x[i-1];
 		}
 		s1=decode_simv(level,s1,simv);
 		Result=s1;

@@ -375,9 +375,7 @@ namespace Unit1
                     b = Unit1_implementation______.code_simv(PABCSystem.PABCSystem.StrToInt(this.shiftBox.Text), b, this.simv.Text);
                     if (this.checkBox3.Checked)
                     {
-                        int su;
-                        su = PABCSystem.PABCSystem.Length(b);
-                        for (int i = su; i >= 1; i -= 1)
+                        for (int i = PABCSystem.PABCSystem.Length(b); i >= 1; i -= 1)
                         {
                             if (PABCSystem.PABCSystem.Copy(b, i, 1) == this.simv.Text)
                             {
@@ -471,9 +469,7 @@ namespace Unit1
                 if (this.checkBox3.Checked)
                 {
                     s4 = this.outputBox.Text;
-                    int s;
-                    s = PABCSystem.PABCSystem.Length(this.outputBox.Text);
-                    for (int i = s; i >= 1; i -= 1)
+                    for (int i = PABCSystem.PABCSystem.Length(this.outputBox.Text); i >= 1; i -= 1)
                     {
                         if (PABCSystem.PABCSystem.Copy(s4, i, 1) == this.simv.Text)
                         {
@@ -525,9 +521,7 @@ namespace Unit1
                         {
                             this.shiftBox.Text = "2";
                         }
-                        int s;
-                        s = PABCSystem.PABCSystem.Length(s2);
-                        for (int i = 1; i <= s; i += 1)
+                        for (int i = 1; i <= PABCSystem.PABCSystem.Length(s2); i += 1)
                         {
                             s1 += PABCSystem.PABCSystem.Copy(s2, i, 1);
                             if (i % 2 == 0)
@@ -556,9 +550,7 @@ namespace Unit1
                     {
                         this.shiftBox.Text = "2";
                     }
-                    int s;
-                    s = PABCSystem.PABCSystem.Length(this.outputBox.Text);
-                    for (int i = 1; i <= s; i += 1)
+                    for (int i = 1; i <= PABCSystem.PABCSystem.Length(this.outputBox.Text); i += 1)
                     {
                         s1 += PABCSystem.PABCSystem.Copy(this.outputBox.Text, i, 1);
                         if (i % 2 == 0)
