@@ -469,7 +469,7 @@ namespace Unit1
                 if (this.checkBox3.Checked)
                 {
                     s4 = this.outputBox.Text;
-                    for (int i = PABCSystem.PABCSystem.Length(this.outputBox.Text); i >= 1; i -= 1)
+                    for (int i = PABCSystem.PABCSystem.Length(s4); i >= 1; i -= 1)
                     {
                         if (PABCSystem.PABCSystem.Copy(s4, i, 1) == this.simv.Text)
                         {
